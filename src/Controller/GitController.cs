@@ -1,0 +1,55 @@
+namespace BugTracker.Controller
+{
+    using System.Collections.Generic;
+    using System.IO;
+    using BugTracker.Model;
+    using BugTracker.Repository;
+
+    public class GitController
+    {
+        private IGitRepository _bitRepository;
+
+        public GitController()
+        {
+            // The path is relative to the working directory, two levels up, so the same folder
+            // layout must exist at run time.
+            string connectionString = "Data Source=" + Path.GetFullPath("..\\..\\Database\\Bug.db");
+            _bitRepository = new GitRepository(connectionString);
+        }
+
+        /// <summary>
+        /// Forwards the credentials and source URL unchanged to the repository's Clone.
+        /// </summary>
+        public void Clone(string fileDirectory, string username, string pass, string sourceUrl)
+        {
+            _bitRepository.Clone(fileDirectory, username, pass, sourceUrl);
+        }
+
+        public void Dispose(string fileDirectory)
+        {
+            _bitRepository.Dispose(fileDirectory);
+        }
+
+        public void PushChanges(string fileDirectory)
+        {
+            _bitRepository.PushChanges(fileDirectory);
+        }
+
+        public List<CommitModel> GetCommits(string fileDirectory)
+        {
+            return _bitRepository.GetCommits(fileDirectory);
+        }
+
+        public List<GitDetail> GetGitDetailsByProjectId(int projectId)
+        {
+            var result = _bitRepository.GetGitDetailsByProjectId(projectId);
+            return result;
+        }
+
+        public int SaveGitDetails(GitDetail gitDetails)
+        {
+            var result = _bitRepository.SaveGitDetails(gitDetails);
+            return result;
+        }
+    }
+}

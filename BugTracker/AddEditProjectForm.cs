@@ -126,7 +126,7 @@ namespace BugTracker
             folderBrowserDialog1.SelectedPath = string.Format(string.Format("{0}\\Projects",StartingDirectory));
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                string selectedPath = folderBrowserDialog1.SelectedPath;
+                string selectedPath = folderBrowserDialog1.SelectedPath.Replace('/', '\\');
                 try
                 {
                     // Only the part after the marker is stored, as a path relative to the Projects

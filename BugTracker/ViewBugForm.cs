@@ -23,8 +23,8 @@ namespace BugTracker
         private BugController _bugController;
         private GitController _bitController;
         /// <summary>
-        /// This is only set by a left-click on a file node. The add-bug menu uses whatever file was
-        /// last picked.
+        /// This is only set by a left-click on a file node; the add-bug menu uses the node that was
+        /// right-clicked, selectedMenuItem.
         /// </summary>
         private string selectedFileName { get; set; }
 
@@ -228,7 +228,7 @@ namespace BugTracker
 
         private void addBugToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (var viewCode = new ViewProjectCodeForm(projectModel.ProjectId.Value, selectedFileName, projectFullFilePath))
+            using (var viewCode = new ViewProjectCodeForm(projectModel.ProjectId.Value, selectedMenuItem, projectFullFilePath))
             {
                 viewCode.ShowDialog();
             }

@@ -13,6 +13,8 @@ namespace BugTracker.Enum
         [Display(Name = "Not Started")]
         NotStarted,
         Started,
-        Finished
+        Finished,
+        // A bug that is not specified yet; kept out of the status lists the user picks from.
+        TempSaved = NotSpecified
     }
 }

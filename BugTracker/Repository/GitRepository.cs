@@ -118,8 +118,8 @@ namespace BugTracker.Repository
             options.Identity = new Identity("developer", "developer@mail.example");
 
 
-            LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory, options);
-            repo.Checkout(sha);
+            LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory.Replace('\\', '/'), options);
+            Commands.Checkout(repo, sha);
 
 
 
@@ -127,18 +127,18 @@ namespace BugTracker.Repository
         public void Clone(string fileDirectory, string username, string pass, string sourceUrl)
         {
             var cloneOptions = new CloneOptions();
-            cloneOptions.CredentialsProvider = (_url, _user, _cred) =>
+            cloneOptions.FetchOptions.CredentialsProvider = (_url, _user, _cred) =>
                 new UsernamePasswordCredentials
                 {
                     Username = username,
                     Password = pass
                 };
-            LibGit2Sharp.Repository.Clone(sourceUrl, fileDirectory, cloneOptions);
+            LibGit2Sharp.Repository.Clone(sourceUrl, fileDirectory.Replace('\\', '/'), cloneOptions);
         }
         public List<CommitModel> GetCommits(string fileDirectory)
         {
             var commitCollection = new List<CommitModel>();
-            using (var repo = new LibGit2Sharp.Repository(fileDirectory))
+            using (var repo = new LibGit2Sharp.Repository(fileDirectory.Replace('\\', '/')))
             {
 
                 foreach (var commit in repo.Commits)
@@ -158,7 +158,7 @@ namespace BugTracker.Repository
         {
             try
             {
-                using (LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory))
+                using (LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory.Replace('\\', '/')))
                 {
                     PushOptions options = new PushOptions();
                     options.CredentialsProvider = new CredentialsHandler(
@@ -179,7 +179,7 @@ namespace BugTracker.Repository
         }
         public void Dispose(string fileDirectory)
         {
-            LibGit2Sharp.Repository getRepo = new LibGit2Sharp.Repository(fileDirectory);
+            LibGit2Sharp.Repository getRepo = new LibGit2Sharp.Repository(fileDirectory.Replace('\\', '/'));
             getRepo.Dispose();
         }
         public void Commit(string fileDirectory, string file, string content, string commitedBy, string bugName, int bugId)
@@ -189,12 +189,12 @@ namespace BugTracker.Repository
             {
 
 
-                using (LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory))
+                using (LibGit2Sharp.Repository repo = new LibGit2Sharp.Repository(fileDirectory.Replace('\\', '/')))
                 {
 
 
                     File.WriteAllText(Path.Combine(repo.Info.WorkingDirectory, file), content);
-                    repo.Stage(file);
+                    Commands.Stage(repo, file.Replace('\\', '/'));
                     Signature author = new Signature(commitedBy, "developer@mail.example", DateTime.Now);
                     Signature committer = author;
                     Commit commit = repo.Commit(string.Format("{0} - [(Bug Number: #{1}) FIXED]", bugName, bugId), author, committer);

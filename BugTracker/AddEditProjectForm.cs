@@ -70,10 +70,11 @@ namespace BugTracker
 
             int newCreatedbyId = 0;
 
-            // A null SelectedValue means the user typed a name that is not in the list. The user
-            // is saved first and then read back by that exact name, so the new UserId can be used
-            // as CreatedById.
-            if (comboBox1.SelectedValue == null)
+            // A null SelectedValue, or a text other than the selected user's name (Mono keeps the
+            // selection while the user types), means the user typed a name that is not in the
+            // list. The user is saved first and then read back by that exact name, so the new
+            // UserId can be used as CreatedById.
+            if (comboBox1.SelectedValue == null || comboBox1.Text != comboBox1.GetItemText(comboBox1.SelectedItem))
             {
                 _userController.SaveUser(new User() { FullName = comboBox1.Text });
                 newCreatedbyId = _userController.GetUserByName(comboBox1.Text).UserId.Value;

@@ -73,7 +73,7 @@ namespace FastColoredTextBoxNS
 
         internal Place PlaceAt(int index)
         {
-            var before = Text.Substring(0, index);
+            var before = Text.Substring(0, Math.Min(index, Text.Length));
             var lineStart = before.LastIndexOf('\n') + 1;
             return new Place(index - lineStart, before.Split('\n').Length - 1);
         }
@@ -125,10 +125,12 @@ namespace FastColoredTextBoxNS
         private void Read()
         {
             int from = tb.IndexOf(start), to = tb.IndexOf(end);
-            if (tb.SelectionStart != Math.Min(from, to) || tb.SelectionLength != Math.Abs(to - from))
+            // The selected text's length, as Mono's SelectionLength miscounts line ends.
+            var length = tb.SelectedText.Length;
+            if (tb.SelectionStart != Math.Min(from, to) || length != Math.Abs(to - from))
             {
                 start = tb.PlaceAt(tb.SelectionStart);
-                end = tb.PlaceAt(tb.SelectionStart + tb.SelectionLength);
+                end = tb.PlaceAt(tb.SelectionStart + length);
             }
         }
 

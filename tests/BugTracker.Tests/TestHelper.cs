@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using BugTracker.Controller;
 using BugTracker.Enum;
@@ -84,26 +85,27 @@ namespace BugTracker.Tests
         }
 
         /// <summary>Runs a form's event handler as its control would.</summary>
-        protected static void Click(object form, string handler, EventArgs args = null)
+        protected static void Click(object form, string handler, EventArgs args = null, object sender = null)
         {
             var method = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
             try
             {
-                method.Invoke(form, new object[] { null, args ?? EventArgs.Empty });
+                method.Invoke(form, new object[] { sender, args ?? EventArgs.Empty });
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
         }
 
         /// <summary>
         /// Runs act; each modal window it opens (a form or a message box) is handed to onDialog,
-        /// which closes it. Returns the windows' titles.
+        /// from the window's own message loop, and is closed by it. Returns the windows' titles.
         /// </summary>
         protected static List<string> WithDialogs(Action act, Action<Form> onDialog)
         {
             var seen = new List<Form>();
+            Exception failure = null;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -111,11 +113,27 @@ namespace BugTracker.Tests
                     foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
                         seen.Add(form);
-                        onDialog(form);
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                onDialog(form);
+                            }
+                            catch (Exception error)
+                            {
+                                failure = failure ?? error;
+                                form.Close();
+                            }
+                        }));
                     }
                 };
                 timer.Start();
                 act();
+            }
+
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
             }
 
             return seen.Select(f => f.Text).ToList();

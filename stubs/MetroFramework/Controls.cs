@@ -15,9 +15,16 @@ namespace MetroFramework.Controls
         public bool UseSelectable { get; set; }
     }
 
+    /// <summary>
+    /// The colours a designer sets are plain settings, as a Metro link draws in its style's colours.
+    /// </summary>
     public class MetroLink : MetroButton
     {
         public MetroLinkSize FontSize { get; set; }
+
+        public new Color BackColor { get; set; }
+
+        public new Color ForeColor { get; set; }
     }
 
     public class MetroTile : MetroButton

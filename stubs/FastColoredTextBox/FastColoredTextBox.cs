@@ -9,7 +9,7 @@ namespace FastColoredTextBoxNS
 {
     public enum Language
     {
-        Custom, CSharp
+        CSharp
     }
 
     [Serializable]

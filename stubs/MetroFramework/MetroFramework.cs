@@ -6,22 +6,22 @@ namespace MetroFramework
 {
     public enum MetroColorStyle
     {
-        Default, Black, White, Silver, Blue, Green, Lime, Teal, Orange, Brown, Pink, Magenta, Purple, Red, Yellow
+        Blue, Green, Purple, Red
     }
 
     public enum MetroThemeStyle
     {
-        Default, Light, Dark
+        Light, Dark
     }
 
     public enum MetroTileTextWeight
     {
-        Light, Regular, Bold
+        Bold
     }
 
     public enum MetroLinkSize
     {
-        Small, Medium, Tall
+        Medium
     }
 
     public static class MetroMessageBox

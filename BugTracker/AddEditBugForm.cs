@@ -103,10 +103,7 @@ namespace BugTracker
             bugName.Text = bugModel.Name;
             bugDescription.Text = bugModel.Description;
             bugTestCase.Text = bugModel.TestCase;
-            // Turns the user id into a list position by subtracting one. This only matches while
-            // users come back in id order from 1 with no gaps; for example, id 3 selects the third
-            // entry.
-            bugCreatedBy.SelectedIndex = bugModel.CreatedById - 1;
+            bugCreatedBy.SelectedValue = bugModel.CreatedById;
             // The offset of one makes up for TempSaved being left out of the list. It holds only
             // while TempSaved has the lowest value and the other statuses follow it without gaps.
             bugStatus.SelectedIndex = ((int)bugModel.Status) - 1;
@@ -147,7 +144,7 @@ namespace BugTracker
                     Id = BugModel.Id,
                     Name = bugName.Text,
                     CreatedById = (int)bugCreatedBy.SelectedValue,
-                    CreatedDate = DateTime.UtcNow,
+                    CreatedDate = BugModel.CreatedDate,
                     FileName = BugModel.FileName,
                     Severity = (BugSeverityEnum)bugSeverity.SelectedValue,
                     Status = (BugStatusEnum)bugStatus.SelectedValue,

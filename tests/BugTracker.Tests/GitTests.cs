@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BugTracker.Controller;
 using BugTracker.Enum;
+using BugTracker.Model;
 using BugTracker.View;
 using FastColoredTextBoxNS;
 using MetroFramework.Controls;
@@ -32,6 +33,9 @@ namespace BugTracker.Tests
         [Fact]
         public void J12_FinishingABugSavesTheSelectionAndCommitsTheFile()
         {
+            // Bob, user 2, created the bug, and user 1 is gone.
+            new UserController().SaveUser(new User { FullName = "Bob" });
+            Execute("DELETE FROM User WHERE UserId = @p0; UPDATE Bug SET CreatedById = @p1", 1, 2);
             var form = new ViewBugForm(projectId);
             var list = Field<MetroListView>(form, "metroListView1");
             Assert.NotEqual(IntPtr.Zero, list.Handle);
@@ -42,7 +46,7 @@ namespace BugTracker.Tests
             {
                 var code = Field<FastColoredTextBox>(dialog, "selectedCodeText");
                 selected = code.SelectedText;
-                Assert.Equal(new object[] { "Crash", BugStatusEnum.NotStarted, BugSeverityEnum.Low, 1 }, new[] { Field<MetroTextBox>(dialog, "bugName").Text, Field<ComboBox>(dialog, "bugStatus").SelectedItem, Field<ComboBox>(dialog, "bugSeverity").SelectedItem, Field<ComboBox>(dialog, "bugCreatedBy").SelectedValue });
+                Assert.Equal(new object[] { "Crash", BugStatusEnum.NotStarted, BugSeverityEnum.Low, 2 }, new[] { Field<MetroTextBox>(dialog, "bugName").Text, Field<ComboBox>(dialog, "bugStatus").SelectedItem, Field<ComboBox>(dialog, "bugSeverity").SelectedItem, Field<ComboBox>(dialog, "bugCreatedBy").SelectedValue });
                 code.Text = "class Program\n{\n    // fixed\n}\n";
                 code.Selection.Start = new Place(4, 2);
                 code.Selection.End = new Place(12, 2);
@@ -53,10 +57,10 @@ namespace BugTracker.Tests
             Assert.Equal(new[] { "Edit Bug - #1" }, dialogs);
             Assert.Equal("{", selected);
             var bug = new BugController().GetBug(1);
-            Assert.Equal(new object[] { BugStatusEnum.Finished, "(4,2)", "(12,2)" }, new object[] { bug.Status, bug.LineStart, bug.LineEnd });
+            Assert.Equal(new object[] { BugStatusEnum.Finished, "(4,2)", "(12,2)", new DateTime(2026, 12, 1, 9, 30, 0) }, new object[] { bug.Status, bug.LineStart, bug.LineEnd, bug.CreatedDate });
             Assert.NotNull(bug.CompletedDate);
             Assert.Equal("class Program\n{\n    // fixed\n}\n", File.ReadAllText(Path.Combine(repository, "Demo", "Program.cs")));
-            Assert.Equal("Crash - [(Bug Number: #1) FIXED]|Ann", Git(repository, "log -1 --format=%s|%an"));
+            Assert.Equal("Crash - [(Bug Number: #1) FIXED]|Bob", Git(repository, "log -1 --format=%s|%an"));
             Assert.Equal("", Git(repository, "status --porcelain"));
         }
 

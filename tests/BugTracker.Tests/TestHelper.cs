@@ -30,17 +30,26 @@ namespace BugTracker.Tests
             Directory.CreateDirectory(Path.Combine(root, "Database"));
             Directory.CreateDirectory(Path.Combine(root, "a", "b"));
             Directory.CreateDirectory(ProjectsPath(Team));
+            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bug.sql")));
+            Environment.CurrentDirectory = Path.Combine(root, "a", "b");
+        }
+
+        /// <summary>Runs SQL on this test's database, with values as @p0, @p1 and so on.</summary>
+        protected void Execute(string sql, params object[] values)
+        {
             using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(root, "Database", "Bug.db")))
             {
                 connection.Open();
-                var schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bug.sql"));
-                using (var cmd = new SQLiteCommand(schema, connection))
+                using (var cmd = new SQLiteCommand(sql, connection))
                 {
+                    for (var i = 0; i < values.Length; i++)
+                    {
+                        cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                    }
+
                     cmd.ExecuteNonQuery();
                 }
             }
-
-            Environment.CurrentDirectory = Path.Combine(root, "a", "b");
         }
 
         /// <summary>A folder under Projects that is this test's alone.</summary>
@@ -76,7 +85,7 @@ namespace BugTracker.Tests
 
         protected static Bug NewBug(int projectId, string name, string fileName, BugStatusEnum status = BugStatusEnum.NotStarted)
         {
-            return new Bug { Name = name, ProjectId = projectId, FileName = fileName, CreatedById = 1, CreatedDate = DateTime.UtcNow, Status = status, Severity = BugSeverityEnum.Low, LineStart = "(0,1)", LineEnd = "(1,1)" };
+            return new Bug { Name = name, ProjectId = projectId, FileName = fileName, CreatedById = 1, CreatedDate = new DateTime(2026, 12, 1, 9, 30, 0), Status = status, Severity = BugSeverityEnum.Low, LineStart = "(0,1)", LineEnd = "(1,1)" };
         }
 
         protected static T Field<T>(object form, string name)

@@ -159,7 +159,7 @@ namespace BugTracker
                 var StartingDirectory = DirectoryHelper.GetDirectory();
                 // This rebuilds the full path from the stored relative path. With a new project,
                 // projectId is still 0 here because the project has not been saved yet.
-                using (AddRepository newRepository = new AddRepository(string.Format(string.Format("{0}\\Projects\\{1}", StartingDirectory, projectBrowseFileText.Text)),this.projectId))
+                using (AddRepository newRepository = new AddRepository(string.Format("{0}\\Projects\\{1}", StartingDirectory, projectBrowseFileText.Text),this.projectId))
                 {
                     newRepository.ShowDialog();
                 }

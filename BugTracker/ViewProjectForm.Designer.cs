@@ -42,7 +42,7 @@ namespace BugTracker
                 i.Width = width;
                 i.Height = height;
                 i.TileTextFontWeight = MetroFramework.MetroTileTextWeight.Bold;
-                i.Text = string.Format($"{project.ProjectId}#\n{project.Name}");
+                i.Text = $"{project.ProjectId}#\n{project.Name}";
                 i.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                
                 flowLayoutPanel1.Controls.Add(i);

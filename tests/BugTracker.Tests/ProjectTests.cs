@@ -14,11 +14,11 @@ namespace BugTracker.Tests
         public void J1_ListsATilePerProjectAndTheAddTile()
         {
             AddProject("Alpha");
-            AddProject("Beta");
+            AddProject("Beta {v2}");
 
             var tiles = Field<FlowLayoutPanel>(new ViewProjectForm(), "flowLayoutPanel1").Controls.Cast<MetroTile>().ToList();
 
-            Assert.Equal(new[] { "1#\nAlpha", "2#\nBeta", "" }, tiles.Select(t => t.Text));
+            Assert.Equal(new[] { "1#\nAlpha", "2#\nBeta {v2}", "" }, tiles.Select(t => t.Text));
             Assert.True(tiles[2].UseTileImage);
             Assert.NotNull(tiles[2].Image);
         }
@@ -92,14 +92,19 @@ namespace BugTracker.Tests
         {
             var id = AddProject("Alpha");
             var remote = MakeRemote();
-            var path = ProjectsPath(Team, "Clone");
+            var path = ProjectsPath(Team, "Clone {v2}");
+            var project = new AddEditProjectForm(new ViewProjectForm(), id);
+            Field<MetroTextBox>(project, "projectBrowseFileText").Text = Team + "\\Clone {v2}";
 
-            var form = new AddRepository(path, id);
-            Field<MetroTextBox>(form, "userName").Text = "ann";
-            Field<MetroTextBox>(form, "password").Text = "secret";
-            Field<MetroTextBox>(form, "sourceUrl").Text = remote;
-            Click(form, "cloneRepository_Click");
+            var dialogs = WithDialogs(() => Click(project, "cloneRepositoryButton_Click"), form =>
+            {
+                Field<MetroTextBox>(form, "userName").Text = "ann";
+                Field<MetroTextBox>(form, "password").Text = "secret";
+                Field<MetroTextBox>(form, "sourceUrl").Text = remote;
+                Click(form, "cloneRepository_Click");
+            });
 
+            Assert.Equal(new[] { "Clone Repository" }, dialogs);
             Assert.True(System.IO.File.Exists(System.IO.Path.Combine(path, "Demo", "Program.cs")));
             var again = new AddRepository(path, id);
             Assert.Equal(new[] { "ann", "secret", remote }, new[] { Field<MetroTextBox>(again, "userName").Text, Field<MetroTextBox>(again, "password").Text, Field<MetroTextBox>(again, "sourceUrl").Text });

@@ -292,13 +292,13 @@ namespace BugTracker
                     {
                         repoPath = string.Format("{0}\\Projects\\{1}", DirectoryHelper.GetDirectory(), projName[0]);
                     }
+
+                    _bitController.PushChanges(repoPath);
                 }
                 catch (Exception ex)
                 {
-
+                    MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error Committing Changes", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-
-                _bitController.PushChanges(repoPath);
             }
         }
 

@@ -174,7 +174,7 @@ namespace BugTracker.Repository
             }
             catch (Exception e)
             {
-
+                throw;
             }
         }
         public void Dispose(string fileDirectory)

@@ -81,7 +81,7 @@ namespace BugTracker.Tests
         }
 
         [Fact]
-        public void J14_CommitChangesPushesToTheRemote()
+        public void J14_CommitChangesPushesToTheRemoteOrShowsWhyItFailed()
         {
             var bug = new BugController().GetBug(1);
             bug.Status = BugStatusEnum.Finished;
@@ -92,6 +92,10 @@ namespace BugTracker.Tests
 
             Assert.Equal(new[] { "Committing Local Changes" }, dialogs);
             Assert.Equal("Crash - [(Bug Number: #1) FIXED]", Git(remote, "log -1 --format=%s master"));
+
+            Git(repository, "remote set-url origin \"" + Path.Combine(Environment.CurrentDirectory, "moved.git") + "\"");
+            dialogs = WithDialogs(() => Click(form, "commitChangesButton_Click"), dialog => dialog.DialogResult = DialogResult.OK);
+            Assert.Equal(new[] { "Committing Local Changes", "Error Committing Changes" }, dialogs);
         }
 
         [Fact]

@@ -43,18 +43,18 @@ namespace BugTracker
             projectModel = project;
 
             InitializeComponent();
-            // Status value 0 is left out of the filter list, so the first entry the combo shows
-            // and filters by is the first non-zero status.
+            // Status value 0 is left out of the filter list.
             var status = System.Enum
                   .GetValues(typeof(BugStatusEnum))
                   .Cast<BugStatusEnum>()
                   .Where(item => (int)item != 0)
                   .ToArray();
             // Setting DataSource selects the first status and fires
-            // filterByBugStatus_SelectedIndexChanged straight away.
+            // filterByBugStatus_SelectedIndexChanged straight away. The selection is then cleared,
+            // as the table lists every status until one is picked.
             this.filterByBugStatus.DataSource = status;
             filterByBugStatus.DropDownStyle = ComboBoxStyle.DropDownList;
-            LoadProject(treeView1);
+            filterByBugStatus.SelectedIndex = -1;
 
             // EndUpdate is only called at the end of CreateBugTable.
             metroListView1.BeginUpdate();   // Begins updating of method ListView.
@@ -75,6 +75,7 @@ namespace BugTracker
             metroListView1.GridLines = true;
             metroListView1.ShowItemToolTips = true;
             metroListView1.MouseClick += MetroListView1_MouseClick;
+            LoadProject(treeView1);
         }
 
         private void MetroListView1_MouseClick(object sender, MouseEventArgs e)
@@ -247,9 +248,9 @@ namespace BugTracker
 
         private void filterByBugStatus_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The combo is bound to an array of BugStatusEnum, so SelectedValue is a boxed enum
-            // and can be unboxed to int directly.
-            int selectedStatus = (int)(sender as ComboBox).SelectedValue;
+            // The combo is bound to an array of BugStatusEnum, so SelectedValue is a boxed enum, or
+            // null with no selection, which SearchBugsByStatus takes as every status.
+            int? selectedStatus = (int?)(BugStatusEnum?)(sender as ComboBox).SelectedValue;
 
             var matchingBugBylStatus = _bugController.SearchBugsByStatus(projectModel.ProjectId.Value, selectedStatus);
 

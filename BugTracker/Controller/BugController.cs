@@ -60,7 +60,7 @@ namespace BugTracker.Controller
                 // git fails.
                 try
                 {
-                    // For "A\B", the repository is Projects\A and the file path is B\FileName;
+                    // For "A\B\C", the repository is Projects\A and the file path is B\C\FileName;
                     // without a backslash the whole name becomes the file's folder.
                     var nsName = projects.ProjectName.Split('\\');
                     if (nsName.Count() == 1)
@@ -71,7 +71,7 @@ namespace BugTracker.Controller
                     }
                     else
                     {
-                        this._bitRepository.Commit(fileDirectory + "\\Projects\\" + nsName[0], nsName[1] + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
+                        this._bitRepository.Commit(fileDirectory + "\\Projects\\" + nsName[0], string.Join("\\", nsName.Skip(1)) + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
                     }
                 }
                 catch

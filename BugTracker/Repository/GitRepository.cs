@@ -84,8 +84,9 @@ namespace BugTracker.Repository
             using (var con = new SQLiteConnection(connectionString))
             {
                 con.Open();
-                using (var cmd = new SQLiteCommand($"SELECT * FROM GitDetail", con))
+                using (var cmd = new SQLiteCommand($"SELECT * FROM GitDetail WHERE ProjectId=@ProjectId", con))
                 {
+                    cmd.Parameters.AddWithValue("@ProjectId", projectId);
                     using (var reader = cmd.ExecuteReader())
                     {
 
@@ -200,7 +201,7 @@ namespace BugTracker.Repository
                     Commit commit = repo.Commit(string.Format("{0} - [(Bug Number: #{1}) FIXED]", bugName, bugId), author, committer);
                 }
             }
-            catch
+            catch (EmptyCommitException)
             {
                 Console.Write("No Changes detected");
               

@@ -12,7 +12,7 @@ namespace BugTracker
     {
         private ProjectController _projectController;
         private UserController _userController;
-        private GitController _bitController;
+        private GitController _gitController;
         private ViewProjectForm _form1;
         public int projectId { get; set; }
         public System.DateTime createdDate { get; set; }
@@ -24,7 +24,7 @@ namespace BugTracker
         {
             _projectController = new ProjectController();
             _userController = new UserController();
-            _bitController = new GitController();
+            _gitController = new GitController();
             projectId = id;
             _form1 = form;
             Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(15);

@@ -8,7 +8,7 @@ namespace BugTracker
 {
     public partial class AddRepository : MetroFramework.Forms.MetroForm
     {
-        private GitController _bitController;
+        private GitController _gitController;
         private GitDetail gitDetail;
         private string fileDirectory { get; set; }
         public int projectId { get; set; }
@@ -18,11 +18,11 @@ namespace BugTracker
         /// </summary>
         public AddRepository(string path, int id)
         {
-            _bitController = new GitController();
+            _gitController = new GitController();
             fileDirectory = path;
             projectId = id;
             InitializeComponent();
-            gitDetail = _bitController.GetGitDetailsByProjectId(id).FirstOrDefault() ?? new GitDetail() { ProjectId = id };
+            gitDetail = _gitController.GetGitDetailsByProjectId(id).FirstOrDefault() ?? new GitDetail() { ProjectId = id };
             userName.Text = gitDetail.UserName;
             password.Text = gitDetail.Password;
             sourceUrl.Text = gitDetail.SourceUrl;
@@ -38,7 +38,7 @@ namespace BugTracker
 
             try
             {
-                _bitController.Clone(fileDirectory, userName.Text, password.Text, sourceUrl.Text);
+                _gitController.Clone(fileDirectory, userName.Text, password.Text, sourceUrl.Text);
             }
             catch (Exception er)
             {
@@ -49,7 +49,7 @@ namespace BugTracker
             gitDetail.UserName = userName.Text;
             gitDetail.Password = password.Text;
             gitDetail.SourceUrl = sourceUrl.Text;
-            _bitController.SaveGitDetails(gitDetail);
+            _gitController.SaveGitDetails(gitDetail);
             Close();
         }
     }

@@ -21,7 +21,7 @@ namespace BugTracker
         /// </summary>
         private string projectFullFilePath { get; set; }
         private BugController _bugController;
-        private GitController _bitController;
+        private GitController _gitController;
         /// <summary>
         /// This is only set by a left-click on a file node; the add-bug menu uses the node that was
         /// right-clicked, selectedMenuItem.
@@ -31,7 +31,7 @@ namespace BugTracker
         public ViewBugForm(int projectId)
         {
             _bugController = new BugController();
-            _bitController = new GitController();
+            _gitController = new GitController();
             this.WindowState = FormWindowState.Maximized;
 
             var projectController = new ProjectController();
@@ -294,7 +294,7 @@ namespace BugTracker
                         repoPath = string.Format("{0}\\Projects\\{1}", DirectoryHelper.GetDirectory(), projName[0]);
                     }
 
-                    _bitController.PushChanges(repoPath);
+                    _gitController.PushChanges(repoPath);
                 }
                 catch (Exception ex)
                 {

@@ -14,7 +14,7 @@ namespace BugTracker.Controller
     public class BugController
     {
         private IBugRepository _bugRepository;
-        private IGitRepository _bitRepository;
+        private IGitRepository _gitRepository;
         private IProjectRepository _projectRepository;
         private IUserRepository _userRepository;
 
@@ -22,7 +22,7 @@ namespace BugTracker.Controller
         {
             string connectionString = "Data Source=" + Path.GetFullPath("..\\..\\Database\\Bug.db");
             _bugRepository = new BugRepository(connectionString);
-            _bitRepository = new GitRepository(connectionString);
+            _gitRepository = new GitRepository(connectionString);
             _projectRepository = new ProjectRepository(connectionString);
             _userRepository = new UserRepository(connectionString);
         }
@@ -67,11 +67,11 @@ namespace BugTracker.Controller
                     {
                         // The cast throws when bug.Id is null, but the empty catch swallows it and
                         // the commit is skipped.
-                        this._bitRepository.Commit(fileDirectory + "\\Projects", projects.ProjectName + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
+                        this._gitRepository.Commit(fileDirectory + "\\Projects", projects.ProjectName + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
                     }
                     else
                     {
-                        this._bitRepository.Commit(fileDirectory + "\\Projects\\" + nsName[0], string.Join("\\", nsName.Skip(1)) + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
+                        this._gitRepository.Commit(fileDirectory + "\\Projects\\" + nsName[0], string.Join("\\", nsName.Skip(1)) + "\\" + bug.FileName, content, createdBy, bug.Name, (int)bug.Id);
                     }
                 }
                 catch

@@ -7,14 +7,14 @@ namespace BugTracker.Controller
 
     public class GitController
     {
-        private IGitRepository _bitRepository;
+        private IGitRepository _gitRepository;
 
         public GitController()
         {
             // The path is relative to the working directory, two levels up, so the same folder
             // layout must exist at run time.
             string connectionString = "Data Source=" + Path.GetFullPath("..\\..\\Database\\Bug.db");
-            _bitRepository = new GitRepository(connectionString);
+            _gitRepository = new GitRepository(connectionString);
         }
 
         /// <summary>
@@ -22,33 +22,33 @@ namespace BugTracker.Controller
         /// </summary>
         public void Clone(string fileDirectory, string username, string pass, string sourceUrl)
         {
-            _bitRepository.Clone(fileDirectory, username, pass, sourceUrl);
+            _gitRepository.Clone(fileDirectory, username, pass, sourceUrl);
         }
 
         public void Dispose(string fileDirectory)
         {
-            _bitRepository.Dispose(fileDirectory);
+            _gitRepository.Dispose(fileDirectory);
         }
 
         public void PushChanges(string fileDirectory)
         {
-            _bitRepository.PushChanges(fileDirectory);
+            _gitRepository.PushChanges(fileDirectory);
         }
 
         public List<CommitModel> GetCommits(string fileDirectory)
         {
-            return _bitRepository.GetCommits(fileDirectory);
+            return _gitRepository.GetCommits(fileDirectory);
         }
 
         public List<GitDetail> GetGitDetailsByProjectId(int projectId)
         {
-            var result = _bitRepository.GetGitDetailsByProjectId(projectId);
+            var result = _gitRepository.GetGitDetailsByProjectId(projectId);
             return result;
         }
 
         public int SaveGitDetails(GitDetail gitDetails)
         {
-            var result = _bitRepository.SaveGitDetails(gitDetails);
+            var result = _gitRepository.SaveGitDetails(gitDetails);
             return result;
         }
     }

@@ -4,7 +4,7 @@ namespace BugTracker.View
 {
     public class ViewCommitsForm : MetroFramework.Forms.MetroForm
     {
-        private BugTracker.Controller.GitController _bitController;
+        private BugTracker.Controller.GitController _gitController;
         private string filePath { get; set; }
         /// <summary>
         /// Required designer variable.
@@ -12,7 +12,7 @@ namespace BugTracker.View
         private System.ComponentModel.IContainer components = null;
         public ViewCommitsForm(string path)
         {
-            _bitController = new Controller.GitController();
+            _gitController = new Controller.GitController();
             filePath = path;
             InitializeComponent();
             FillTableData();
@@ -27,7 +27,7 @@ namespace BugTracker.View
             metroListViewForCommits.GridLines = true;
             metroListViewForCommits.ShowItemToolTips = true;
 
-            var commits = this._bitController.GetCommits(filePath);
+            var commits = this._gitController.GetCommits(filePath);
             metroListViewForCommits.Items.Clear();
 
             foreach (var commit in commits)

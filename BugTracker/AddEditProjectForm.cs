@@ -13,7 +13,7 @@ namespace BugTracker
         private ProjectController _projectController;
         private UserController _userController;
         private GitController _gitController;
-        private ViewProjectForm _form1;
+        private ViewProjectForm _viewProjectForm;
         public int projectId { get; set; }
         public System.DateTime createdDate { get; set; }
 
@@ -26,7 +26,7 @@ namespace BugTracker
             _userController = new UserController();
             _gitController = new GitController();
             projectId = id;
-            _form1 = form;
+            _viewProjectForm = form;
             Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(15);
             InitializeComponent();
             projectBrowseFileText.Enabled = false;
@@ -117,7 +117,7 @@ namespace BugTracker
             // The list form is refreshed after this form closes, so it shows the saved project.
             this.Hide();
             Close();
-            _form1.refresh_Form1();
+            _viewProjectForm.refresh_ViewProjectForm();
         }
 
         private void projectBrowseFile_Click(object sender, EventArgs e)

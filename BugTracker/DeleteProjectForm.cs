@@ -7,7 +7,7 @@ namespace BugTracker
     public partial class DeleteProjectForm : MetroFramework.Forms.MetroForm
     {
         private ProjectController _projectController;
-        private ViewProjectForm _form1;
+        private ViewProjectForm _viewProjectForm;
         public int projectId { get; set; }
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace BugTracker
 
             _projectController = new ProjectController();
             projectId = id;
-            _form1 = form;
+            _viewProjectForm = form;
             Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(13);
             InitializeComponent();
             fillDeleteForm(id);
@@ -39,7 +39,7 @@ namespace BugTracker
             _projectController.DeleteProjectWithBugs(projectId);
             Close();
             // The caller's list is refreshed so that the removed project disappears from it.
-            _form1.refresh_Form1();
+            _viewProjectForm.refresh_ViewProjectForm();
         }
     }
 }

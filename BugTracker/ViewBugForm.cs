@@ -252,10 +252,10 @@ namespace BugTracker
             // null with no selection, which SearchBugsByStatus takes as every status.
             int? selectedStatus = (int?)(BugStatusEnum?)(sender as ComboBox).SelectedValue;
 
-            var matchingBugBylStatus = _bugController.SearchBugsByStatus(projectModel.ProjectId.Value, selectedStatus);
+            var matchingBugsByStatus = _bugController.SearchBugsByStatus(projectModel.ProjectId.Value, selectedStatus);
 
             metroListView1.Items.Clear();
-            foreach (var bug in matchingBugBylStatus)
+            foreach (var bug in matchingBugsByStatus)
             {
                 var row = new[] {
                      bug.Id.ToString(),

@@ -111,10 +111,10 @@ namespace BugTracker
 
         private void metroButton1_Click(object sender, EventArgs e)
         {
-            refresh_Form1();
+            refresh_ViewProjectForm();
         }
 
-        public void refresh_Form1()
+        public void refresh_ViewProjectForm()
         {
             
             ViewProjectForm f = new ViewProjectForm();

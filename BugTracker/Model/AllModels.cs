@@ -35,10 +35,10 @@ namespace BugTracker.Model
     public class testDBV
     {
         [PrimaryKey, Identity]
-        public int? Id1232 { get; set; }
+        public int? Id { get; set; }
 
         [Nullable]
-        public string Name12233 { get; set; }
+        public string Name { get; set; }
     }
 
     public class TrackedChange

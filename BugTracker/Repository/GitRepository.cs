@@ -48,7 +48,7 @@ namespace BugTracker.Repository
         }
         public List<GitDetail> GetGitDetailsByProjectId(int projectId)
         {
-            var cleded = new List<GitDetail>();
+            var gitDetails = new List<GitDetail>();
             using (var con = new SQLiteConnection(connectionString))
             {
                 con.Open();
@@ -68,7 +68,7 @@ namespace BugTracker.Repository
                                 SourceUrl = reader["SourceUrl"].ToString(),
                                 ProjectId = Int32.Parse(reader["ProjectId"].ToString())
                             };
-                            cleded.Add(git);
+                            gitDetails.Add(git);
                         }
                     }
                 }
@@ -76,11 +76,11 @@ namespace BugTracker.Repository
                 con.Close();
             }
 
-            return cleded;
+            return gitDetails;
         }
         public List<GitDetail> GetGitDetails(int projectId)
         {
-            var cleded = new List<GitDetail>();
+            var gitDetails = new List<GitDetail>();
             using (var con = new SQLiteConnection(connectionString))
             {
                 con.Open();
@@ -101,7 +101,7 @@ namespace BugTracker.Repository
                                 SourceUrl = reader["SourceUrl"].ToString(),
                                 ProjectId = Int32.Parse(reader["ProjectId"].ToString())
                             };
-                            cleded.Add(git);
+                            gitDetails.Add(git);
                         }
                     }
                 }
@@ -109,7 +109,7 @@ namespace BugTracker.Repository
                 con.Close();
             }
 
-            return cleded;
+            return gitDetails;
         }
         public void CheckOut(string sha, string fileDirectory)
         {

@@ -49,7 +49,7 @@ namespace BugTracker
 
             if (bugModel.Id != null)
             {
-                Text = string.Format($"Edit Bug - #{BugModel.Id}");
+                Text = $"Edit Bug - #{BugModel.Id}";
                 fillBugForm(bugModel);
             }
             else

@@ -27,7 +27,7 @@ namespace BugTracker
             _gitController = new GitController();
             projectId = id;
             _viewProjectForm = form;
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(15);
+            Style = (MetroFramework.MetroColorStyle)15;
             InitializeComponent();
             projectBrowseFileText.Enabled = false;
             var user = _userController.GetUserList();
@@ -38,7 +38,7 @@ namespace BugTracker
             // before DataSource would not select the creator.
             if (projectId != 0)
             {
-                Style =(MetroFramework.MetroColorStyle) Convert.ToInt32(14);
+                Style = (MetroFramework.MetroColorStyle)14;
                 fillProjectForm(id);
             }
         }
@@ -124,7 +124,7 @@ namespace BugTracker
         {
             string StartingDirectory = DirectoryHelper.GetDirectory();
             FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
-            folderBrowserDialog1.SelectedPath = string.Format(string.Format("{0}\\Projects",StartingDirectory));
+            folderBrowserDialog1.SelectedPath = string.Format("{0}\\Projects",StartingDirectory);
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 string selectedPath = folderBrowserDialog1.SelectedPath.Replace('/', '\\');

@@ -20,7 +20,7 @@ namespace BugTracker
             _projectController = new ProjectController();
             projectId = id;
             _viewProjectForm = form;
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(13);
+            Style = (MetroFramework.MetroColorStyle)13;
             InitializeComponent();
             fillDeleteForm(id);
         }

@@ -43,11 +43,11 @@ namespace BugTracker
             projectModel = project;
 
             InitializeComponent();
-            // Status value 0 is left out of the filter list.
+            // TempSaved is left out of the filter list.
             var status = System.Enum
                   .GetValues(typeof(BugStatusEnum))
                   .Cast<BugStatusEnum>()
-                  .Where(item => (int)item != 0)
+                  .Where(item => item != BugStatusEnum.TempSaved)
                   .ToArray();
             // Setting DataSource selects the first status and fires
             // filterByBugStatus_SelectedIndexChanged straight away. The selection is then cleared,

@@ -21,7 +21,7 @@ namespace BugTracker
             _projectController = new BugTracker.Controller.ProjectController();
             DoubleBuffered = true;
             WindowState = FormWindowState.Maximized;
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(5);
+            Style = (MetroFramework.MetroColorStyle)5;
             InitializeComponent();
             createProjectView(3);
         }
@@ -38,7 +38,7 @@ namespace BugTracker
                 flowLayoutPanel1.Controls.Remove(i);
                 i.Theme = MetroFramework.MetroThemeStyle.Light;
                 i.Click += openProjectBugButton_Click;
-                i.Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(colourId);
+                i.Style = (MetroFramework.MetroColorStyle)colourId;
                 i.Width = width;
                 i.Height = height;
                 i.TileTextFontWeight = MetroFramework.MetroTileTextWeight.Bold;
@@ -130,7 +130,7 @@ namespace BugTracker
             enableEdit = false;
             enableDelete = false;
             Text = "Select Project";
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(5);
+            Style = (MetroFramework.MetroColorStyle)5;
             Theme = MetroFramework.MetroThemeStyle.Light;
             Refresh();
         }
@@ -141,7 +141,7 @@ namespace BugTracker
             enableEdit = true;
             enableDelete = false;
             Text = "Edit Project";
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(14);
+            Style = (MetroFramework.MetroColorStyle)14;
             Theme = MetroFramework.MetroThemeStyle.Dark;
             Refresh();
         }
@@ -152,7 +152,7 @@ namespace BugTracker
             enableEdit = false;
             enableDelete = true;
             Text = "Delete Project";
-            Style = (MetroFramework.MetroColorStyle)Convert.ToInt32(13);
+            Style = (MetroFramework.MetroColorStyle)13;
             Theme = MetroFramework.MetroThemeStyle.Dark;
             Refresh();
         }

@@ -84,7 +84,7 @@ namespace BugTracker.Repository
             using (var con = new SQLiteConnection(connectionString))
             {
                 con.Open();
-                using (var cmd = new SQLiteCommand($"SELECT * FROM GitDetail WHERE ProjectId=@ProjectId", con))
+                using (var cmd = new SQLiteCommand("SELECT * FROM GitDetail WHERE ProjectId=@ProjectId", con))
                 {
                     cmd.Parameters.AddWithValue("@ProjectId", projectId);
                     using (var reader = cmd.ExecuteReader())

@@ -14,10 +14,10 @@ namespace BugTracker.Repository
         public void DeleteTableData()
         {
             var queryArray = new string[]{
-                $"DELETE FROM User",
-                $"DELETE FROM Bug",
-                $"DELETE FROM Project",
-                 $"DELETE FROM GitDetail"
+                "DELETE FROM User",
+                "DELETE FROM Bug",
+                "DELETE FROM Project",
+                 "DELETE FROM GitDetail"
             };
             using (var con = new SQLiteConnection(connectionString))
             {

@@ -84,9 +84,8 @@ namespace BugTracker
             {
                 try
                 {
-                    var fctb = selectedCodeText;
-                    fctb.Selection.Start = new Place(Int32.Parse(starts[0]), Int32.Parse(starts[1]));
-                    fctb.Selection.End = new Place(Int32.Parse(ends[0]), Int32.Parse(ends[1]));
+                    selectedCodeText.Selection.Start = new Place(Int32.Parse(starts[0]), Int32.Parse(starts[1]));
+                    selectedCodeText.Selection.End = new Place(Int32.Parse(ends[0]), Int32.Parse(ends[1]));
                 }
                 catch
                 {
@@ -115,7 +114,6 @@ namespace BugTracker
 
         private void Save_Click(object sender, EventArgs e)
         {
-            var fctb = selectedCodeText;
             // A null Id means the bug is new.
             if (BugModel.Id == null)
             {
@@ -158,8 +156,8 @@ namespace BugTracker
                 {
                     // Once a bug is Finished, the current editor selection replaces the range it
                     // was reported against.
-                    bugModelToSave.LineStart = fctb.Selection.Start.ToString();
-                    bugModelToSave.LineEnd = fctb.Selection.End.ToString();
+                    bugModelToSave.LineStart = selectedCodeText.Selection.Start.ToString();
+                    bugModelToSave.LineEnd = selectedCodeText.Selection.End.ToString();
                 }
                 var fileContents = selectedCodeText.Text;
                 _bugController.SaveBug(bugModelToSave, fileContents);

@@ -138,8 +138,7 @@ namespace BugTracker
 
                     if (indexOfStringToRemoveUpTo != -1)
                     {
-                        var result = selectedPath.Substring(indexOfStringToRemoveUpTo + marker.Length);
-                        projectBrowseFileText.Text = result;
+                        projectBrowseFileText.Text = selectedPath.Substring(indexOfStringToRemoveUpTo + marker.Length);
                     }
                 }
                 catch (IOException)

@@ -202,7 +202,7 @@ namespace BugTracker
             {
                 if (int.TryParse(searchById.Text, out searchNumber))
                 {
-                    searchIdNumber = int.Parse(searchById.Text);
+                    searchIdNumber = searchNumber;
                 }
             }
 

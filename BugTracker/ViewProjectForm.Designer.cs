@@ -64,7 +64,7 @@ namespace BugTracker
             using (var form = new AddEditProjectForm(this, 0))
             {
                
-                var result = form.ShowDialog();
+                form.ShowDialog();
                
             }
 
@@ -83,7 +83,7 @@ namespace BugTracker
                 using (var form = new AddEditProjectForm(this, id))
                 {
 
-                    var result = form.ShowDialog();
+                    form.ShowDialog();
 
                 }
             }
@@ -92,7 +92,7 @@ namespace BugTracker
                 using (var form = new DeleteProjectForm(this, id))
                 {
 
-                    var result = form.ShowDialog();
+                    form.ShowDialog();
 
 
                 }
@@ -102,7 +102,7 @@ namespace BugTracker
                 using (var form = new ViewBugForm(id))
                 {
 
-                    var result = form.ShowDialog();
+                    form.ShowDialog();
 
 
                 }

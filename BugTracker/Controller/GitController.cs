@@ -42,14 +42,12 @@ namespace BugTracker.Controller
 
         public List<GitDetail> GetGitDetailsByProjectId(int projectId)
         {
-            var result = _gitRepository.GetGitDetailsByProjectId(projectId);
-            return result;
+            return _gitRepository.GetGitDetailsByProjectId(projectId);
         }
 
         public int SaveGitDetails(GitDetail gitDetails)
         {
-            var result = _gitRepository.SaveGitDetails(gitDetails);
-            return result;
+            return _gitRepository.SaveGitDetails(gitDetails);
         }
     }
 }

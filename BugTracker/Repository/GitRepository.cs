@@ -198,7 +198,7 @@ namespace BugTracker.Repository
                     Commands.Stage(repo, file.Replace('\\', '/'));
                     Signature author = new Signature(commitedBy, "developer@mail.example", DateTime.Now);
                     Signature committer = author;
-                    Commit commit = repo.Commit(string.Format("{0} - [(Bug Number: #{1}) FIXED]", bugName, bugId), author, committer);
+                    repo.Commit(string.Format("{0} - [(Bug Number: #{1}) FIXED]", bugName, bugId), author, committer);
                 }
             }
             catch (EmptyCommitException)
